@@ -62,8 +62,6 @@ namespace BC2DataReport
         private void buttonRead_Click(object sender, EventArgs e)
         {
             string portName = "COM" + textBoxComPort.Text;
-            labelStatus.Text = "Reading " + portName + "...";
-            labelStatus.Refresh();
             string text;
             try
             {
